@@ -7,7 +7,7 @@ public class RunBatFile : MonoBehaviour
     /// Resolves Test.bat in a scripts folder one level above Application.dataPath; the "../"
     /// segment is kept literally in the path, not normalized.
     /// </summary>
-    private void CallBVE()
+    public void CallBVE()
     {
         // アプリケーションのデータパスを取得
         string dataPath = Application.dataPath;
@@ -26,7 +26,7 @@ public class RunBatFile : MonoBehaviour
         }
         else
         {
-            Debug.LogError("a.batファイルが見つかりませんでした。");
+            Debug.LogError("Test.batファイルが見つかりませんでした。");
         }
     }
 
